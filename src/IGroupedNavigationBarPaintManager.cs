@@ -1,0 +1,3 @@
+namespace Elegant.Ui {
+	public interface IGroupedNavigationBarPaintManager {}
+}

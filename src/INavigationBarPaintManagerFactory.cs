@@ -1,0 +1,6 @@
+namespace Elegant.Ui {
+	public interface INavigationBarPaintManagerFactory: System.IDisposable {
+		IGroupedNavigationBarPaintManager GroupedNavigationBarPaintManager { get; }
+		INavigationBarGroupItemsContainerPaintManager NavigationBarGroupItemsContainerPaintManager { get; }
+	}
+}
