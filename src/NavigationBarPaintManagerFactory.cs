@@ -1,5 +1,3 @@
-using Elegant.Ui;
-
 namespace Elegant.Ui.NavigationBar.Theme.Office2010Blue {
 	public class NavigationBarPaintManagerFactory: INavigationBarPaintManagerFactory {
 		private GroupedNavigationBarPaintManager _groupedNavigationBarPaintManager = null;
